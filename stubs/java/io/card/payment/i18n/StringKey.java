@@ -1,0 +1,25 @@
+// Replacement of the bound Java library: the keys of the texts that a locale displays.
+package io.card.payment.i18n;
+
+public enum StringKey {
+    CANCEL,
+    CARDTYPE_AMERICANEXPRESS,
+    CARDTYPE_DISCOVER,
+    CARDTYPE_JCB,
+    CARDTYPE_MAESTRO,
+    CARDTYPE_MASTERCARD,
+    CARDTYPE_VISA,
+    DONE,
+    ENTRY_CARDHOLDER_NAME,
+    ENTRY_CARD_NUMBER,
+    ENTRY_CVV,
+    ENTRY_EXPIRES,
+    ENTRY_POSTAL_CODE,
+    ERROR_CAMERA_CONNECT_FAIL,
+    ERROR_CAMERA_UNEXPECTED_FAIL,
+    ERROR_NO_DEVICE_SUPPORT,
+    EXPIRES_PLACEHOLDER,
+    KEYBOARD,
+    MANUAL_ENTRY_TITLE,
+    SCAN_GUIDE
+}
