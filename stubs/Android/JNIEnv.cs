@@ -13,7 +13,7 @@ namespace Android.Runtime {
 	public static unsafe class JNIEnv {
 		// Slots of struct JNINativeInterface_ and JNIInvokeInterface_ in the JDK's include/jni.h.
 		const int FindClassSlot = 6, ExceptionOccurredSlot = 15, ExceptionClearSlot = 17,
-			NewGlobalRefSlot = 21, DeleteGlobalRefSlot = 22, DeleteLocalRefSlot = 23, AllocObjectSlot = 27,
+			NewGlobalRefSlot = 21, DeleteLocalRefSlot = 23, AllocObjectSlot = 27,
 			GetObjectClassSlot = 31, IsInstanceOfSlot = 32, GetMethodIDSlot = 33, CallObjectMethodASlot = 36,
 			CallBooleanMethodASlot = 39, CallIntMethodASlot = 51, CallNonvirtualObjectMethodASlot = 66,
 			CallNonvirtualVoidMethodASlot = 93, GetStaticMethodIDSlot = 113, CallStaticObjectMethodASlot = 116,
