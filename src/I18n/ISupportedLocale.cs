@@ -1,4 +1,3 @@
-using System;
 using Android.Runtime;
 
 namespace Xamarin.PayPal.Android.CardIO.I18n {

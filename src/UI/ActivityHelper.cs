@@ -1,12 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.Xml.Serialization;
 using Android.Runtime;
 
-
 namespace Xamarin.PayPal.Android.CardIO.UI {
-
-	// The name 'ActivityHelper' was derived from the Java name 'ActivityHelper'.
 	[global::Android.Runtime.Register ("io/card/payment/ui/ActivityHelper", DoNotGenerateAcw=true)]
 	public partial class ActivityHelper : global::Java.Lang.Object {
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Xamarin.PayPal.Android.CardIO.UI {
-	// The name 'Appearance' was derived from the Java name 'Appearance'.
 	[global::Android.Runtime.Register ("io/card/payment/ui/Appearance", DoNotGenerateAcw=true)]
 	public partial class Appearance : global::Java.Lang.Object {
 		/// <summary>
