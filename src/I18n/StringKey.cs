@@ -42,8 +42,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					// GetStaticObjectField returns a local reference, and TransferLocalRef hands
 					// it to the wrapper, which releases it. Only the field id is cached, so every
 					// read of this property makes a fresh JNI call.
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CANCEL_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CANCEL_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -57,8 +56,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (CARDTYPE_AMERICANEXPRESS_jfieldId == System.IntPtr.Zero)
 						CARDTYPE_AMERICANEXPRESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CARDTYPE_AMERICANEXPRESS", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_AMERICANEXPRESS_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_AMERICANEXPRESS_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -72,8 +70,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (CARDTYPE_DISCOVER_jfieldId == System.IntPtr.Zero)
 						CARDTYPE_DISCOVER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CARDTYPE_DISCOVER", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_DISCOVER_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_DISCOVER_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -87,8 +84,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (CARDTYPE_JCB_jfieldId == System.IntPtr.Zero)
 						CARDTYPE_JCB_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CARDTYPE_JCB", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_JCB_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_JCB_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -102,8 +98,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (CARDTYPE_MAESTRO_jfieldId == System.IntPtr.Zero)
 						CARDTYPE_MAESTRO_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CARDTYPE_MAESTRO", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_MAESTRO_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_MAESTRO_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -117,8 +112,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (CARDTYPE_MASTERCARD_jfieldId == System.IntPtr.Zero)
 						CARDTYPE_MASTERCARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CARDTYPE_MASTERCARD", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_MASTERCARD_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_MASTERCARD_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -132,8 +126,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (CARDTYPE_VISA_jfieldId == System.IntPtr.Zero)
 						CARDTYPE_VISA_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CARDTYPE_VISA", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_VISA_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, CARDTYPE_VISA_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -147,8 +140,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (DONE_jfieldId == System.IntPtr.Zero)
 						DONE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DONE", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, DONE_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, DONE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -162,8 +154,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (ENTRY_CARDHOLDER_NAME_jfieldId == System.IntPtr.Zero)
 						ENTRY_CARDHOLDER_NAME_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ENTRY_CARDHOLDER_NAME", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_CARDHOLDER_NAME_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_CARDHOLDER_NAME_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -177,8 +168,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (ENTRY_CARD_NUMBER_jfieldId == System.IntPtr.Zero)
 						ENTRY_CARD_NUMBER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ENTRY_CARD_NUMBER", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_CARD_NUMBER_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_CARD_NUMBER_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -192,8 +182,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (ENTRY_CVV_jfieldId == System.IntPtr.Zero)
 						ENTRY_CVV_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ENTRY_CVV", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_CVV_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_CVV_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -207,8 +196,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (ENTRY_EXPIRES_jfieldId == System.IntPtr.Zero)
 						ENTRY_EXPIRES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ENTRY_EXPIRES", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_EXPIRES_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_EXPIRES_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -222,8 +210,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (ENTRY_POSTAL_CODE_jfieldId == System.IntPtr.Zero)
 						ENTRY_POSTAL_CODE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ENTRY_POSTAL_CODE", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_POSTAL_CODE_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ENTRY_POSTAL_CODE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -237,8 +224,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (ERROR_CAMERA_CONNECT_FAIL_jfieldId == System.IntPtr.Zero)
 						ERROR_CAMERA_CONNECT_FAIL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ERROR_CAMERA_CONNECT_FAIL", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ERROR_CAMERA_CONNECT_FAIL_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ERROR_CAMERA_CONNECT_FAIL_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -252,8 +238,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (ERROR_CAMERA_UNEXPECTED_FAIL_jfieldId == System.IntPtr.Zero)
 						ERROR_CAMERA_UNEXPECTED_FAIL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ERROR_CAMERA_UNEXPECTED_FAIL", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ERROR_CAMERA_UNEXPECTED_FAIL_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ERROR_CAMERA_UNEXPECTED_FAIL_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -267,8 +252,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (ERROR_NO_DEVICE_SUPPORT_jfieldId == System.IntPtr.Zero)
 						ERROR_NO_DEVICE_SUPPORT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ERROR_NO_DEVICE_SUPPORT", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ERROR_NO_DEVICE_SUPPORT_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, ERROR_NO_DEVICE_SUPPORT_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -282,8 +266,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (EXPIRES_PLACEHOLDER_jfieldId == System.IntPtr.Zero)
 						EXPIRES_PLACEHOLDER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXPIRES_PLACEHOLDER", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, EXPIRES_PLACEHOLDER_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, EXPIRES_PLACEHOLDER_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -297,8 +280,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (KEYBOARD_jfieldId == System.IntPtr.Zero)
 						KEYBOARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "KEYBOARD", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, KEYBOARD_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, KEYBOARD_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -312,8 +294,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (MANUAL_ENTRY_TITLE_jfieldId == System.IntPtr.Zero)
 						MANUAL_ENTRY_TITLE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "MANUAL_ENTRY_TITLE", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, MANUAL_ENTRY_TITLE_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, MANUAL_ENTRY_TITLE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -327,8 +308,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 					if (SCAN_GUIDE_jfieldId == System.IntPtr.Zero)
 						SCAN_GUIDE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SCAN_GUIDE", "Lio/card/payment/i18n/StringKey;");
 
-					var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, SCAN_GUIDE_jfieldId), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.GetStaticObjectField (class_ref, SCAN_GUIDE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -386,8 +366,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 				// no heap allocation is made.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __ret = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

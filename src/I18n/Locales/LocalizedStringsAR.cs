@@ -133,8 +133,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n.Locales {
 			global::Xamarin.PayPal.Android.CardIO.I18n.Locales.LocalizedStringsAR __this = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.Locales.LocalizedStringsAR> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.StringKey> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			string __ret = __this.GetAdaptedDisplay (p0, p1);
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.GetAdaptedDisplay (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -154,12 +153,10 @@ namespace Xamarin.PayPal.Android.CardIO.I18n.Locales {
 				// created by this method.
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
-				string __ret;
 				if (GetType () == ThresholdType)
-					__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getAdaptedDisplay_Lio_card_payment_i18n_StringKey_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getAdaptedDisplay_Lio_card_payment_i18n_StringKey_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAdaptedDisplay", "(Lio/card/payment/i18n/StringKey;Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAdaptedDisplay", "(Lio/card/payment/i18n/StringKey;Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
