@@ -313,14 +313,13 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 				}
 			}
 		}
-		internal static new global::System.IntPtr java_class_handle;
+		internal static global::System.IntPtr java_class_handle;
 
 		/// <summary>
 		/// FindClass fills java_class_handle on the first call and returns the stored handle
-		/// afterwards. `new` hides the base Enum member, so lookups here resolve against StringKey
-		/// and not java.lang.Enum.
+		/// afterwards. Lookups here resolve against StringKey and not java.lang.Enum.
 		/// </summary>
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("io/card/payment/i18n/StringKey", ref java_class_handle);
 			}

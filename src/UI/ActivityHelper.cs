@@ -8,7 +8,7 @@ namespace Xamarin.PayPal.Android.CardIO.UI {
 		/// Binding to the Java class of static screen helpers. Every member forwards to that class
 		/// through JNI. The only managed state kept is the cached class and method handles.
 		/// </summary>
-		internal new static IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				// FindClass stores the class handle in java_class_handle through the ref argument,

@@ -10,7 +10,7 @@ namespace Xamarin.PayPal.Android.CardIO.UI {
 		/// and button backgrounds of the screens. Only field and method IDs are cached, so each
 		/// property read fetches the current field value from Java again.
 		/// </summary>
-		internal new static IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("io/card/payment/ui/Appearance", ref java_class_handle);

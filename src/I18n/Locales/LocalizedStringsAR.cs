@@ -7,11 +7,10 @@ namespace Xamarin.PayPal.Android.CardIO.I18n.Locales {
 	[global::Android.Runtime.Register ("io/card/payment/i18n/locales/LocalizedStringsAR", DoNotGenerateAcw=true)]
 	public class LocalizedStringsAR : global::Java.Lang.Object, global::Xamarin.PayPal.Android.CardIO.I18n.ISupportedLocale {
 		/// <summary>
-		/// This class keeps its own class handle, hiding Java.Lang.Object's, so class_ref resolves
-		/// LocalizedStringsAR.
+		/// This class keeps its own class handle, so class_ref resolves LocalizedStringsAR.
 		/// </summary>
-		internal new static IntPtr java_class_handle;
-		internal new static IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("io/card/payment/i18n/locales/LocalizedStringsAR", ref java_class_handle);
 			}
