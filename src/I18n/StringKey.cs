@@ -327,7 +327,7 @@ namespace Xamarin.PayPal.Android.CardIO.I18n {
 
 		/// <summary>
 		/// The runtime compares ThresholdClass and ThresholdType with the object's real type to
-		/// decide between virtual and nonvirtual Java calls, as the Name getter below does.
+		/// decide between virtual and nonvirtual Java calls, as LocalizedStringsAR.Name does.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
