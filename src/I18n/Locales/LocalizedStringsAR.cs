@@ -75,7 +75,6 @@ namespace Xamarin.PayPal.Android.CardIO.I18n.Locales {
 		/// Null until the runtime first asks for the handler, then reused.
 		/// </summary>
 		static Delegate cb_getName;
-#pragma warning disable 0169
 		static Delegate GetGetNameHandler ()
 		{
 			if (cb_getName == null)
@@ -93,7 +92,6 @@ namespace Xamarin.PayPal.Android.CardIO.I18n.Locales {
 			global::Xamarin.PayPal.Android.CardIO.I18n.Locales.LocalizedStringsAR __this = global::Java.Lang.Object.GetObject<global::Xamarin.PayPal.Android.CardIO.I18n.Locales.LocalizedStringsAR> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.Name);
 		}
-#pragma warning restore 0169
 
 		static IntPtr id_getName;
 		public virtual unsafe string Name {
@@ -115,7 +113,6 @@ namespace Xamarin.PayPal.Android.CardIO.I18n.Locales {
 		}
 
 		static Delegate cb_getAdaptedDisplay_Lio_card_payment_i18n_StringKey_Ljava_lang_String_;
-#pragma warning disable 0169
 		static Delegate GetGetAdaptedDisplay_Lio_card_payment_i18n_StringKey_Ljava_lang_String_Handler ()
 		{
 			if (cb_getAdaptedDisplay_Lio_card_payment_i18n_StringKey_Ljava_lang_String_ == null)
@@ -134,7 +131,6 @@ namespace Xamarin.PayPal.Android.CardIO.I18n.Locales {
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.GetAdaptedDisplay (p0, p1));
 		}
-#pragma warning restore 0169
 
 		static IntPtr id_getAdaptedDisplay_Lio_card_payment_i18n_StringKey_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.card.payment.i18n.locales']/class[@name='LocalizedStringsAR']/method[@name='getAdaptedDisplay' and count(parameter)=2 and parameter[1][@type='io.card.payment.i18n.StringKey'] and parameter[2][@type='java.lang.String']]"
