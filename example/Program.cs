@@ -1,4 +1,4 @@
-// Calls each job of the library through its bound classes and prints what Java gives back.
+// Calls each public member of the library through its bound classes and prints what Java gives back.
 using System;
 using Xamarin.PayPal.Android.CardIO.I18n;
 using Xamarin.PayPal.Android.CardIO.I18n.Locales;
